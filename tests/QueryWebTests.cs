@@ -19,13 +19,11 @@ namespace QuavaTia
 		{
 			QueryWeb form = Open("是");
 			object sb = typeof(QueryWeb).GetField("sb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+			string field = "&ID_ucSetFuzzySearchComProvisionsParam%24";
 			Assert.AreEqual("http://qt.ccsn.gov.cn/WebSite/FuzzySearch/SetFuzzySearchComProvisionsParam.aspx?__VIEWSTATE="
-				+ "&ID_ucSetFuzzySearchComProvisionsParam%24txtAllWord=%e6%b7%b7%e5%87%9d%e5%9c%9f+%e5%bc%ba%e5%ba%a6"
-				+ "&ID_ucSetFuzzySearchComProvisionsParam%24txtAnyWord=a%26b"
-				+ "&ID_ucSetFuzzySearchComProvisionsParam%24txtOutWord=c%3dd"
-				+ "&ID_ucSetFuzzySearchComProvisionsParam%24ddlStandardType=%e5%9b%bd%e5%ae%b6%e6%a0%87%e5%87%86"
-				+ "&ID_ucSetFuzzySearchComProvisionsParam%24txtSpecialWord=e%2bf"
-				+ "&ID_ucSetFuzzySearchComProvisionsParam%24Button1=", sb.ToString());
+				+ field + "txtAllWord=%e6%b7%b7%e5%87%9d%e5%9c%9f+%e5%bc%ba%e5%ba%a6" + field + "txtAnyWord=a%26b"
+				+ field + "txtOutWord=c%3dd" + field + "ddlStandardType=%e5%9b%bd%e5%ae%b6%e6%a0%87%e5%87%86"
+				+ field + "txtSpecialWord=e%2bf" + field + "Button1=", sb.ToString());
 			Assert.AreEqual("网上规范检索", form.Text);
 		}
 
