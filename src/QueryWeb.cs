@@ -16,17 +16,17 @@ namespace QuavaTia
 
 		private string istop = "是";
 
-		public QueryWeb(string 参数1, string 参数2, string 参数3, string 参数4, string 参数5, string 参数6, int 参数7, int 参数8, int 参数9, int 参数10, int 参数11)
+		public QueryWeb(string allWords, string anyWords, string outWords, string standardType, string specialWords, string istop, int 参数7, int 参数8, int 参数9, int 参数10, int 参数11)
 		{
 			this.InitializeComponent();
 			this.sb.Append("http://qt.ccsn.gov.cn/WebSite/FuzzySearch/SetFuzzySearchComProvisionsParam.aspx?__VIEWSTATE=");
-			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24txtAllWord=" + System.Web.HttpUtility.UrlEncode(参数1));
-			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24txtAnyWord=" + System.Web.HttpUtility.UrlEncode(参数2));
-			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24txtOutWord=" + System.Web.HttpUtility.UrlEncode(参数3));
-			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24ddlStandardType=" + System.Web.HttpUtility.UrlEncode(参数4));
-			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24txtSpecialWord=" + System.Web.HttpUtility.UrlEncode(参数5));
+			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24txtAllWord=" + System.Web.HttpUtility.UrlEncode(allWords));
+			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24txtAnyWord=" + System.Web.HttpUtility.UrlEncode(anyWords));
+			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24txtOutWord=" + System.Web.HttpUtility.UrlEncode(outWords));
+			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24ddlStandardType=" + System.Web.HttpUtility.UrlEncode(standardType));
+			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24txtSpecialWord=" + System.Web.HttpUtility.UrlEncode(specialWords));
 			this.sb.Append("&ID_ucSetFuzzySearchComProvisionsParam%24Button1=");
-			this.istop = 参数6;
+			this.istop = istop;
 		}
 
 		private void Form1_Load(object sender, EventArgs e)
